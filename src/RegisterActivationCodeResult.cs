@@ -1,0 +1,20 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Steamworks;
+
+/// <summary>
+/// Values must equal the runtime's numeric codes. Only ResultOK means success; AlreadyOwned is a
+/// separate outcome from ResultAlreadyRegistered.
+/// </summary>
+public enum RegisterActivationCodeResult
+{
+	ResultOK = 0,
+	ResultFail = 1,
+	ResultAlreadyRegistered = 2,
+	ResultTimeout = 3,
+	AlreadyOwned = 4
+}
