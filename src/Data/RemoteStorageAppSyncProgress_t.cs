@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Steamworks.Data;
@@ -39,11 +38,11 @@ public sealed class RemoteStorageAppSyncProgress_t : Il2CppSystem.ValueType
 			// Value-type instance methods take a pointer to the unboxed data, not the box, so the
 			// object is unboxed before the call. The int result comes back boxed and is unboxed
 			// below.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataSize_Public_Virtual_Final_New_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataSize_Public_Virtual_Final_New_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// A native exception is rethrown here before the result pointer is touched, since on
 			// failure there is no boxed result to unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 
@@ -54,9 +53,9 @@ public sealed class RemoteStorageAppSyncProgress_t : Il2CppSystem.ValueType
 		{
 			IntPtr exc = default(IntPtr);
 			// Same unbox-invoke-unbox sequence as DataSize, applied to the CallbackType result.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallbackType_Public_Virtual_Final_New_CallbackType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallbackType_Public_Virtual_Final_New_CallbackType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(CallbackType*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(CallbackType*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 
@@ -66,22 +65,21 @@ public sealed class RemoteStorageAppSyncProgress_t : Il2CppSystem.ValueType
 		{
 			// Field offsets from the runtime count from the start of the object, header included,
 			// so they are added to the object pointer rather than to unboxed data.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentFile));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr arrayPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentFile));
 			// A zero reference means no array. Null is returned instead of a wrapper around
 			// address zero.
-			if (intPtr2 == IntPtr.Zero)
+			if (arrayPointer == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Il2CppStructArray<byte>(intPtr2);
+			return new Il2CppStructArray<byte>(arrayPointer);
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier because this field holds a managed
 			// reference. Assigning null stores a zero reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentFile)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentFile)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -89,11 +87,11 @@ public sealed class RemoteStorageAppSyncProgress_t : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(AppId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppID));
+			return *(AppId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppID));
 		}
 		set
 		{
-			*(AppId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppID)) = value;
+			*(AppId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppID)) = value;
 		}
 	}
 
@@ -101,11 +99,11 @@ public sealed class RemoteStorageAppSyncProgress_t : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BytesTransferredThisChunk));
+			return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BytesTransferredThisChunk));
 		}
 		set
 		{
-			*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BytesTransferredThisChunk)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BytesTransferredThisChunk)) = value;
 		}
 	}
 
@@ -113,11 +111,11 @@ public sealed class RemoteStorageAppSyncProgress_t : Il2CppSystem.ValueType
 	{
 		get
 		{
-			return *(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DAppPercentComplete));
+			return *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DAppPercentComplete));
 		}
 		set
 		{
-			*(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DAppPercentComplete)) = value;
+			*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DAppPercentComplete)) = value;
 		}
 	}
 
@@ -127,11 +125,11 @@ public sealed class RemoteStorageAppSyncProgress_t : Il2CppSystem.ValueType
 		{
 			// The native flag is a single byte. Any nonzero byte reads as true, and the setter
 			// writes only 1 or 0.
-			return *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uploading)) != 0;
+			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uploading)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uploading)) = (byte)(value ? 1 : 0);
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uploading)) = (byte)(value ? 1 : 0);
 		}
 	}
 

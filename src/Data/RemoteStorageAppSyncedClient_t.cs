@@ -45,7 +45,7 @@ public struct RemoteStorageAppSyncedClient_t
     {
       int value;
       // Copies the runtime static into int-sized storage.
-      IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__datasize, (void*)&value);
+      IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__datasize, &value);
       return value;
     }
   }
