@@ -41,7 +41,7 @@ public struct AssetClassId_t
 	{
 		// The class pointer has to be stored before init and lookups, since each of them reads it
 		// back from the store.
-		Il2CppClassPointerStore<AssetClassId_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "AssetClassId_t");
+		Il2CppClassPointerStore<AssetClassId_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "AssetClassId_t");
 		// Initializes the native class so its statics are ready before any of its methods run.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AssetClassId_t>.NativeClassPtr);
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetClassId_t>.NativeClassPtr, "Value");

@@ -40,7 +40,7 @@ public struct BundleId_t
 	{
 		// Storing the class pointer first is required because the init call and every field and
 		// method lookup read it from the store.
-		Il2CppClassPointerStore<BundleId_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "BundleId_t");
+		Il2CppClassPointerStore<BundleId_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "BundleId_t");
 		// Forces the native static constructor to run before any bound method is called.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BundleId_t>.NativeClassPtr);
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BundleId_t>.NativeClassPtr, "Value");

@@ -40,7 +40,7 @@ public struct CellID_t
 	{
 		// Stored first because the init call and all later lookups read the pointer back from the
 		// store.
-		Il2CppClassPointerStore<CellID_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "CellID_t");
+		Il2CppClassPointerStore<CellID_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "CellID_t");
 		// Ensures the native type is initialized before any bound call.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CellID_t>.NativeClassPtr);
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CellID_t>.NativeClassPtr, "Value");

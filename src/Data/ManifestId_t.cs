@@ -39,7 +39,7 @@ public struct ManifestId_t
 	static ManifestId_t()
 	{
 		// Set first because the init call and every lookup read it from the store.
-		Il2CppClassPointerStore<ManifestId_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "ManifestId_t");
+		Il2CppClassPointerStore<ManifestId_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "ManifestId_t");
 		// Initializes the native class before its methods are called.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ManifestId_t>.NativeClassPtr);
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManifestId_t>.NativeClassPtr, "Value");

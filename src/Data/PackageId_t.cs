@@ -42,7 +42,7 @@ public struct PackageId_t
 	{
 		// The class pointer must be stored before any lookup, because every later call reads it
 		// from the store; this order cannot be changed.
-		Il2CppClassPointerStore<PackageId_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "PackageId_t");
+		Il2CppClassPointerStore<PackageId_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "PackageId_t");
 		// Runs the native class initializer so the runtime's statics exist before any of its
 		// methods are invoked through these pointers.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PackageId_t>.NativeClassPtr);

@@ -40,7 +40,7 @@ public struct PartnerId_t
 	{
 		// The class pointer is required before init and lookups, since both read it from the
 		// store.
-		Il2CppClassPointerStore<PartnerId_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "PartnerId_t");
+		Il2CppClassPointerStore<PartnerId_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "PartnerId_t");
 		// Triggers native static initialization before any method pointer is used.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PartnerId_t>.NativeClassPtr);
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PartnerId_t>.NativeClassPtr, "Value");

@@ -40,7 +40,7 @@ public struct PhysicalItemId_t
 	{
 		// Must come first: the init call and every lookup below read the class pointer back from
 		// the store.
-		Il2CppClassPointerStore<PhysicalItemId_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "PhysicalItemId_t");
+		Il2CppClassPointerStore<PhysicalItemId_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "PhysicalItemId_t");
 		// Runs the native class initializer before any method pointer is used.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PhysicalItemId_t>.NativeClassPtr);
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PhysicalItemId_t>.NativeClassPtr, "Value");

@@ -40,7 +40,7 @@ public struct SiteId_t
 	{
 		// The class pointer must be stored before init and lookups, which read it back from the
 		// store.
-		Il2CppClassPointerStore<SiteId_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "SiteId_t");
+		Il2CppClassPointerStore<SiteId_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Steamworks.Win64.dll", "Steamworks.Data", "SiteId_t");
 		// Runs the native static initializer before any bound method is invoked.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SiteId_t>.NativeClassPtr);
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SiteId_t>.NativeClassPtr, "Value");
